@@ -106,7 +106,7 @@ namespace CalmeRia
             this.buttonX.TabIndex = 2;
             this.buttonX.Text = "X";
             this.buttonX.UseVisualStyleBackColor = true;
-            this.buttonX.Click += new System.EventHandler(this.button19_Click);
+            this.buttonX.Click += new System.EventHandler(this.buttonX_Click);
             // 
             // buttonR
             // 
@@ -119,7 +119,7 @@ namespace CalmeRia
             this.buttonR.TabIndex = 2;
             this.buttonR.Text = "R";
             this.buttonR.UseVisualStyleBackColor = true;
-            this.buttonR.Click += new System.EventHandler(this.button18_Click);
+            this.buttonR.Click += new System.EventHandler(this.buttonR_Click);
             // 
             // buttonP
             // 
@@ -132,7 +132,7 @@ namespace CalmeRia
             this.buttonP.TabIndex = 10;
             this.buttonP.Text = "P";
             this.buttonP.UseVisualStyleBackColor = true;
-            this.buttonP.Click += new System.EventHandler(this.button17_Click);
+            this.buttonP.Click += new System.EventHandler(this.buttonP_Click);
             // 
             // buttonM
             // 
@@ -145,7 +145,7 @@ namespace CalmeRia
             this.buttonM.TabIndex = 2;
             this.buttonM.Text = "M";
             this.buttonM.UseVisualStyleBackColor = true;
-            this.buttonM.Click += new System.EventHandler(this.button16_Click);
+            this.buttonM.Click += new System.EventHandler(this.buttonM_Click);
             // 
             // buttonI
             // 
@@ -158,7 +158,7 @@ namespace CalmeRia
             this.buttonI.TabIndex = 9;
             this.buttonI.Text = "I";
             this.buttonI.UseVisualStyleBackColor = true;
-            this.buttonI.Click += new System.EventHandler(this.button15_Click);
+            this.buttonI.Click += new System.EventHandler(this.buttonI_Click);
             // 
             // buttonY
             // 
@@ -171,7 +171,7 @@ namespace CalmeRia
             this.buttonY.TabIndex = 8;
             this.buttonY.Text = "Y";
             this.buttonY.UseVisualStyleBackColor = true;
-            this.buttonY.Click += new System.EventHandler(this.button14_Click);
+            this.buttonY.Click += new System.EventHandler(this.buttonY_Click);
             // 
             // buttonH
             // 
@@ -184,7 +184,7 @@ namespace CalmeRia
             this.buttonH.TabIndex = 2;
             this.buttonH.Text = "H";
             this.buttonH.UseVisualStyleBackColor = true;
-            this.buttonH.Click += new System.EventHandler(this.button13_Click);
+            this.buttonH.Click += new System.EventHandler(this.buttonH_Click);
             // 
             // buttonJ
             // 
@@ -197,7 +197,7 @@ namespace CalmeRia
             this.buttonJ.TabIndex = 7;
             this.buttonJ.Text = "J";
             this.buttonJ.UseVisualStyleBackColor = true;
-            this.buttonJ.Click += new System.EventHandler(this.button1_Click);
+            this.buttonJ.Click += new System.EventHandler(this.buttonJ_Click);
             // 
             // buttonG
             // 
@@ -210,7 +210,7 @@ namespace CalmeRia
             this.buttonG.TabIndex = 2;
             this.buttonG.Text = "G";
             this.buttonG.UseVisualStyleBackColor = true;
-            this.buttonG.Click += new System.EventHandler(this.button12_Click);
+            this.buttonG.Click += new System.EventHandler(this.buttonG_Click);
             // 
             // buttonD
             // 
@@ -236,7 +236,7 @@ namespace CalmeRia
             this.buttonCH.TabIndex = 2;
             this.buttonCH.Text = "CH";
             this.buttonCH.UseVisualStyleBackColor = true;
-            this.buttonCH.Click += new System.EventHandler(this.button10_Click);
+            this.buttonCH.Click += new System.EventHandler(this.buttonCH_Click);
             // 
             // buttonZ
             // 
@@ -249,7 +249,7 @@ namespace CalmeRia
             this.buttonZ.TabIndex = 6;
             this.buttonZ.Text = "Z";
             this.buttonZ.UseVisualStyleBackColor = true;
-            this.buttonZ.Click += new System.EventHandler(this.button9_Click);
+            this.buttonZ.Click += new System.EventHandler(this.buttonZ_Click);
             // 
             // buttonLL
             // 
@@ -262,7 +262,7 @@ namespace CalmeRia
             this.buttonLL.TabIndex = 1;
             this.buttonLL.Text = "LL";
             this.buttonLL.UseVisualStyleBackColor = true;
-            this.buttonLL.Click += new System.EventHandler(this.button8_Click);
+            this.buttonLL.Click += new System.EventHandler(this.buttonLL_Click);
             // 
             // buttonQ
             // 
@@ -275,7 +275,7 @@ namespace CalmeRia
             this.buttonQ.TabIndex = 5;
             this.buttonQ.Text = "Q";
             this.buttonQ.UseVisualStyleBackColor = true;
-            this.buttonQ.Click += new System.EventHandler(this.button7_Click);
+            this.buttonQ.Click += new System.EventHandler(this.buttonQ_Click);
             // 
             // buttonK
             // 
@@ -288,7 +288,7 @@ namespace CalmeRia
             this.buttonK.TabIndex = 1;
             this.buttonK.Text = "K";
             this.buttonK.UseVisualStyleBackColor = true;
-            this.buttonK.Click += new System.EventHandler(this.button5_Click);
+            this.buttonK.Click += new System.EventHandler(this.buttonK_Click);
             // 
             // buttonC
             // 
@@ -314,7 +314,7 @@ namespace CalmeRia
             this.buttonV.TabIndex = 2;
             this.buttonV.Text = "V";
             this.buttonV.UseVisualStyleBackColor = true;
-            this.buttonV.Click += new System.EventHandler(this.button3_Click);
+            this.buttonV.Click += new System.EventHandler(this.buttonV_Click);
             // 
             // buttonB
             // 

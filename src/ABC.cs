@@ -140,10 +140,9 @@ namespace CalmeRia
         }
 
         /// <summary>
-        /// Wired to buttonG in the designer. The handler names do not follow the letters, so check
-        /// the Click wiring before editing a text.
+        /// Wired to buttonG.
         /// </summary>
-        private void button12_Click(object sender, EventArgs e)
+        private void buttonG_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con G: " + "\n";
             texto += "a) Las dicciones en que precede con sonido sonoro a las vocales a, o, u, o a cualquier consonante, sea o no fluida, o en las que terminan en sílaba:" +
@@ -183,7 +182,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonH.
         /// </summary>
-        private void button13_Click(object sender, EventArgs e)
+        private void buttonH_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con H:" + "\n";
             texto += "a) Las voces que tienen en su origen h latina, espíritu áspero griego o aspiración germánica o árabe; como " +
@@ -214,9 +213,9 @@ namespace CalmeRia
         }
 
         /// <summary>
-        /// Wired to buttonJ. button1_Click_1, not this method, serves the RR button.
+        /// Wired to buttonJ.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonJ_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con J: " + "\n";
             texto += "a) Las voces en que entra el sonido sordo seguido de a, o, u; verbigracia: jarro, joya, júbilo. " + "\n";
@@ -238,7 +237,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonK.
         /// </summary>
-        private void button5_Click(object sender, EventArgs e)
+        private void buttonK_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con K: " + "\n";
             texto += "a) Se escriben con k algunas voces en que se ha respetado la ortografía originaria: kilogramo, kiosco, etc., las cuales pueden también escribirse con q. " + "\n";
@@ -251,7 +250,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonQ.
         /// </summary>
-        private void button7_Click(object sender, EventArgs e)
+        private void buttonQ_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con Q: " + "\n";
             texto += "a) . Se escriben con q las palabras en que entra el sonido oclusivo ke, ki, empleando siempre después de la q la vocal u, que no se pronuncia; como, por ejemplo, en esquela, aquí. " + 
@@ -264,9 +263,9 @@ namespace CalmeRia
         }
 
         /// <summary>
-        /// Wired to buttonV. The font shrink button uses button3_Click_1 instead.
+        /// Wired to buttonV.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonV_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con V: " + "\n";
             texto += "a) Las voces que empiezan con la sílaba ad: adviento, advertencia, etc. " + "\n";
@@ -293,7 +292,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonCH.
         /// </summary>
-        private void button10_Click(object sender, EventArgs e)
+        private void buttonCH_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con CH: " + "\n";
             texto += "a) Esta letra, compuesta en la escritura y simple en el sonido, tiene el que formamos en las palabras achaque, noche, rechinar, choza, chuzo. " + "\n";
@@ -308,7 +307,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonLL.
         /// </summary>
-        private void button8_Click(object sender, EventArgs e)
+        private void buttonLL_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con LL:" + "\n";
             texto += "a) Con esta letra doble representamos un fonema único de articulación palatal, fricativa, sonora y lateral, como el que da principio a la última sílaba de las dicciones valla, calle, allí, caballo, Gallur. " + "\n";
@@ -323,7 +322,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonY.
         /// </summary>
-        private void button14_Click(object sender, EventArgs e)
+        private void buttonY_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con Y:" + "\n";
             texto += "a) Cuando es consonante: rayo, haya, cónyuge, yema, yo, yunque. Exceptúanse algunas palabras que ofrecen la combinación hia, hie, como hiato, hierro (metal), hiendo (de hender), hiel, hiena, hialino, enhiesto." +
@@ -340,7 +339,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonI.
         /// </summary>
-        private void button15_Click(object sender, EventArgs e)
+        private void buttonI_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con I: " + "\n";
             texto += "a) En todos los casos no previstos en las reglas anteriores: dice, salía, aire, peine, viaje, tierra, bien.  " + "\n";
@@ -353,7 +352,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonM.
         /// </summary>
-        private void button16_Click(object sender, EventArgs e)
+        private void buttonM_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con M:" + "\n";
             texto += "a) Esta consonante se pone siempre, y no n, antes de b y p en voces castellanas, como en ambiguo, imperio. " + "\n";
@@ -368,7 +367,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonP.
         /// </summary>
-        private void button17_Click(object sender, EventArgs e)
+        private void buttonP_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con P:" + "\n";
             texto += "a) Antiguamente, siguiendo la práctica del latín, se usaba de p y h para expresar sonido de f en ciertas palabras, como phantasía, propheta, philosophía, triumpho, sulphúrico, Pharaón, Phelipe, Phidias, Paphos. " +
@@ -384,7 +383,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonR.
         /// </summary>
-        private void button18_Click(object sender, EventArgs e)
+        private void buttonR_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con R: " + "\n";
             texto += "a) El sonido simple se representa con una sola r; verbigracia: cara, pereza, arpegio, perla, olivar, placer, zafir, amor.  " + "\n";
@@ -400,7 +399,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonX.
         /// </summary>
-        private void button19_Click(object sender, EventArgs e)
+        private void buttonX_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con X: " + "\n";
             texto += "a) Se reconoce que la pronunciación ks, gs de la x se simplifica frecuentemente en s, aun dentro de la pronunciación correcta, en interior de palabra entre vocal y consonante (extremo, excusión, exposición), así como en principio de palabra (xilografía, xenofobia), sin que por esto deba proscribirse la pronunciación completa del grupo consonántico. Es obligatorio, en todos estos casos, mantener la x ortográfica, de acuerdo con la etimología." + "\n";
@@ -414,7 +413,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to buttonZ.
         /// </summary>
-        private void button9_Click(object sender, EventArgs e)
+        private void buttonZ_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con Z: " + "\n";
             texto += "a) Se representará con z el sonido de c interdental, precediendo a las vocales a, o, u, o terminando sílaba: caza, rezo, zumo; hallazgo, diezmo, pellizco, gozne, deduzco; vejez, luz. " + "\n";
