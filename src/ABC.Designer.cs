@@ -18,7 +18,7 @@ namespace CalmeRia
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ABC));
             this.panel1 = new System.Windows.Forms.Panel();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonRR = new System.Windows.Forms.Button();
             this.buttonX = new System.Windows.Forms.Button();
             this.buttonR = new System.Windows.Forms.Button();
             this.buttonP = new System.Windows.Forms.Button();
@@ -37,9 +37,9 @@ namespace CalmeRia
             this.buttonC = new System.Windows.Forms.Button();
             this.buttonV = new System.Windows.Forms.Button();
             this.buttonB = new System.Windows.Forms.Button();
-            this.button20 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.buttonInicio = new System.Windows.Forms.Button();
+            this.buttonPlus = new System.Windows.Forms.Button();
+            this.buttonMinus = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.msmMain = new MetroFramework.Components.MetroStyleManager(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
@@ -57,7 +57,7 @@ namespace CalmeRia
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.buttonRR);
             this.panel1.Controls.Add(this.buttonX);
             this.panel1.Controls.Add(this.buttonR);
             this.panel1.Controls.Add(this.buttonP);
@@ -81,19 +81,19 @@ namespace CalmeRia
             this.panel1.Size = new System.Drawing.Size(1168, 50);
             this.panel1.TabIndex = 0;
             // 
-            // button1
+            // buttonRR
             // 
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.button1.ForeColor = System.Drawing.SystemColors.ButtonFace;
-            this.button1.ImageKey = "(none)";
-            this.button1.Location = new System.Drawing.Point(1075, 9);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(45, 33);
-            this.button1.TabIndex = 11;
-            this.button1.Text = "RR";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.buttonRR.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonRR.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.buttonRR.ForeColor = System.Drawing.SystemColors.ButtonFace;
+            this.buttonRR.ImageKey = "(none)";
+            this.buttonRR.Location = new System.Drawing.Point(1075, 9);
+            this.buttonRR.Name = "buttonRR";
+            this.buttonRR.Size = new System.Drawing.Size(45, 33);
+            this.buttonRR.TabIndex = 11;
+            this.buttonRR.Text = "RR";
+            this.buttonRR.UseVisualStyleBackColor = true;
+            this.buttonRR.Click += new System.EventHandler(this.buttonRR_Click);
             // 
             // buttonX
             // 
@@ -329,49 +329,49 @@ namespace CalmeRia
             this.buttonB.UseVisualStyleBackColor = true;
             this.buttonB.Click += new System.EventHandler(this.buttonB_Click);
             // 
-            // button20
+            // buttonInicio
             // 
-            this.button20.BackColor = System.Drawing.Color.DodgerBlue;
-            this.button20.FlatAppearance.BorderSize = 0;
-            this.button20.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button20.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.button20.Location = new System.Drawing.Point(1007, 530);
-            this.button20.Name = "button20";
-            this.button20.Size = new System.Drawing.Size(105, 27);
-            this.button20.TabIndex = 2;
-            this.button20.Text = "Inicio";
-            this.button20.UseVisualStyleBackColor = false;
-            this.button20.Click += new System.EventHandler(this.button20_Click);
+            this.buttonInicio.BackColor = System.Drawing.Color.DodgerBlue;
+            this.buttonInicio.FlatAppearance.BorderSize = 0;
+            this.buttonInicio.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonInicio.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.buttonInicio.Location = new System.Drawing.Point(1007, 530);
+            this.buttonInicio.Name = "buttonInicio";
+            this.buttonInicio.Size = new System.Drawing.Size(105, 27);
+            this.buttonInicio.TabIndex = 2;
+            this.buttonInicio.Text = "Inicio";
+            this.buttonInicio.UseVisualStyleBackColor = false;
+            this.buttonInicio.Click += new System.EventHandler(this.buttonInicio_Click);
             // 
-            // button2
+            // buttonPlus
             // 
-            this.button2.BackColor = System.Drawing.Color.DodgerBlue;
-            this.button2.FlatAppearance.BorderSize = 0;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.button2.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.button2.Location = new System.Drawing.Point(179, 530);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(30, 27);
-            this.button2.TabIndex = 4;
-            this.button2.Text = "+";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.buttonPlus.BackColor = System.Drawing.Color.DodgerBlue;
+            this.buttonPlus.FlatAppearance.BorderSize = 0;
+            this.buttonPlus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonPlus.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.buttonPlus.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.buttonPlus.Location = new System.Drawing.Point(179, 530);
+            this.buttonPlus.Name = "buttonPlus";
+            this.buttonPlus.Size = new System.Drawing.Size(30, 27);
+            this.buttonPlus.TabIndex = 4;
+            this.buttonPlus.Text = "+";
+            this.buttonPlus.UseVisualStyleBackColor = false;
+            this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click);
             // 
-            // button3
+            // buttonMinus
             // 
-            this.button3.BackColor = System.Drawing.Color.DodgerBlue;
-            this.button3.FlatAppearance.BorderSize = 0;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.button3.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.button3.Location = new System.Drawing.Point(215, 530);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(30, 27);
-            this.button3.TabIndex = 5;
-            this.button3.Text = "-";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.buttonMinus.BackColor = System.Drawing.Color.DodgerBlue;
+            this.buttonMinus.FlatAppearance.BorderSize = 0;
+            this.buttonMinus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonMinus.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.buttonMinus.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.buttonMinus.Location = new System.Drawing.Point(215, 530);
+            this.buttonMinus.Name = "buttonMinus";
+            this.buttonMinus.Size = new System.Drawing.Size(30, 27);
+            this.buttonMinus.TabIndex = 5;
+            this.buttonMinus.Text = "-";
+            this.buttonMinus.UseVisualStyleBackColor = false;
+            this.buttonMinus.Click += new System.EventHandler(this.buttonMinus_Click);
             // 
             // label1
             // 
@@ -506,9 +506,9 @@ namespace CalmeRia
             this.Controls.Add(this.richTextBox1);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button20);
+            this.Controls.Add(this.buttonMinus);
+            this.Controls.Add(this.buttonPlus);
+            this.Controls.Add(this.buttonInicio);
             this.Controls.Add(this.panel1);
             this.MaximizeBox = false;
             this.Name = "ABC";
@@ -542,10 +542,10 @@ namespace CalmeRia
         private System.Windows.Forms.Button buttonM;
         private System.Windows.Forms.Button buttonR;
         private System.Windows.Forms.Button buttonX;
-        private System.Windows.Forms.Button button20;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button buttonInicio;
+        private System.Windows.Forms.Button buttonRR;
+        private System.Windows.Forms.Button buttonPlus;
+        private System.Windows.Forms.Button buttonMinus;
         private System.Windows.Forms.Label label1;
         private MetroFramework.Components.MetroStyleManager msmMain;
         private System.Windows.Forms.Panel panel2;

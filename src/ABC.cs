@@ -35,7 +35,7 @@ namespace CalmeRia
             // out of range and throws during construction.
             cbVoces.SelectedIndex = 0;
             // Assigned after InitializeComponent so msmMain already exists. ABC_Load and
-            // button20_Click read StyleManager.Theme, so both depend on this assignment.
+            // buttonInicio_Click read StyleManager.Theme, so both depend on this assignment.
             this.StyleManager = msmMain;
         }
 
@@ -73,7 +73,7 @@ namespace CalmeRia
             this.richTextBox1.Text = texto;
         }
 
-        private void button20_Click(object sender, EventArgs e)
+        private void buttonInicio_Click(object sender, EventArgs e)
         {
             // Stop reading before hiding. The form stays alive while hidden, so its synthesizer
             // would otherwise keep speaking over the home screen.
@@ -425,9 +425,9 @@ namespace CalmeRia
         }
 
         /// <summary>
-        /// Wired to the RR button, whose field is named button1.
+        /// Wired to buttonRR.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void buttonRR_Click(object sender, EventArgs e)
         {
             String texto = "Se escriben con doble R:" + "\n";
             texto += "a) Se escribirá la rr siempre entre vocales para representar el fonema vibrante múltiple: jarro." + "\n";
@@ -442,7 +442,7 @@ namespace CalmeRia
         /// Wired to the "+" button. It changes only the text box font, not the buttons or the
         /// label.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonPlus_Click(object sender, EventArgs e)
         {
             // Each press enlarges the text by 2 in the font's own unit. For example, the
             // designer's 11.25 becomes 13.25, then 15.25. There is no upper limit.
@@ -456,7 +456,7 @@ namespace CalmeRia
         /// <summary>
         /// Wired to the "-" button.
         /// </summary>
-        private void button3_Click_1(object sender, EventArgs e)
+        private void buttonMinus_Click(object sender, EventArgs e)
         {
             float size = richTextBox1.Font.Size;
             // Shrinking uses steps of 1, half the enlarge step. Two presses of minus undo one
@@ -506,9 +506,7 @@ namespace CalmeRia
                 this.buttonZ.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(36, 149, 157);
                 this.buttonCH.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(36, 149, 157);
                 this.buttonLL.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(36, 149, 157);
-                // button1 is the RR letter button, so it gets the same border as the other
-                // letters.
-                this.button1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(36, 149, 157);
+                this.buttonRR.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(36, 149, 157);
                 // MetroComboBox colours are set by hand here so the voice list matches the dark
                 // text box.
                 this.cbVoces.BackColor = System.Drawing.Color.FromArgb(17, 17, 17);

@@ -65,17 +65,17 @@ namespace CalmeRia.Tests
                 using (ABC abc = Open())
                 {
                     RichTextBox text = Ui.Get<RichTextBox>(abc, "richTextBox1");
-                    Ui.Click(abc, "button2");
+                    Ui.Click(abc, "buttonPlus");
                     Assert.Equal(13.25f, text.Font.Size);
-                    Ui.Click(abc, "button3");
+                    Ui.Click(abc, "buttonMinus");
                     Assert.Equal(12.25f, text.Font.Size);
                     for (int press = 0; press < 13; press++)
                     {
-                        Ui.Click(abc, "button3");
+                        Ui.Click(abc, "buttonMinus");
                     }
                     Assert.Equal(0.25f, text.Font.Size);
                     Assert.Equal(11.25f, Ui.Get<Label>(abc, "label1").Font.Size);
-                    Assert.Equal(12f, Ui.Get<Button>(abc, "button3").Font.Size);
+                    Assert.Equal(12f, Ui.Get<Button>(abc, "buttonMinus").Font.Size);
                 }
             });
         }

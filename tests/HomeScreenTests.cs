@@ -83,7 +83,7 @@ namespace CalmeRia.Tests
                                 abcVisible = abc.Visible;
                                 next.Close();
                             });
-                            Ui.Click(abc, "button20");
+                            Ui.Click(abc, "buttonInicio");
                         });
                         Ui.Click(home, "btnABC");
                     });
