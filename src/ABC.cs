@@ -88,11 +88,11 @@ namespace CalmeRia
                 // else, so the next screen can match it.
                 if (this.StyleManager.Theme == MetroFramework.MetroThemeStyle.Dark)
                 {
-                    form.boolean = 1;
+                    form.darkTheme = 1;
                 }
                 else
                 {
-                    form.boolean = 0;
+                    form.darkTheme = 0;
                 }
                 // Modal: control returns here only after Form1 is closed.
                 form.ShowDialog();

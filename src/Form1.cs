@@ -11,7 +11,7 @@ namespace CalmeRia
         /// The theme handed in by ABC's Inicio: 1 for Dark, 0 for anything else. Form1_Load
         /// shows the home screen in it.
         /// </summary>
-        public int boolean;
+        public int darkTheme;
 
         public Form1()
         {
@@ -21,7 +21,7 @@ namespace CalmeRia
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            if (this.boolean == 1)
+            if (this.darkTheme == 1)
             {
                 this.msmMain.Theme = MetroThemeStyle.Dark;
             }

@@ -63,7 +63,7 @@ namespace CalmeRia.Tests
         {
             foreach (bool dark in new[] { true, false })
             {
-                int boolean = -1;
+                int darkTheme = -1;
                 MetroThemeStyle theme = MetroThemeStyle.Default;
                 bool abcVisible = true;
                 Ui.Run(() =>
@@ -78,7 +78,7 @@ namespace CalmeRia.Tests
                         {
                             Ui.When<Form1>(next =>
                             {
-                                boolean = next.boolean;
+                                darkTheme = next.darkTheme;
                                 theme = next.StyleManager.Theme;
                                 abcVisible = abc.Visible;
                                 next.Close();
@@ -89,7 +89,7 @@ namespace CalmeRia.Tests
                     });
                     Ui.Start();
                 });
-                Assert.Equal(dark ? 1 : 0, boolean);
+                Assert.Equal(dark ? 1 : 0, darkTheme);
                 Assert.Equal(dark ? MetroThemeStyle.Dark : MetroThemeStyle.Light, theme);
                 Assert.False(abcVisible);
             }
