@@ -520,24 +520,19 @@ namespace CalmeRia
         /// </summary>
         private void Leer_Click(object sender, EventArgs e)
         {  
-            int i;
-            // tbVolumen is hidden and keeps its designer value of 87. SpeechSynthesizer.Volume
-            // accepts 0 to 100, so the trackbar range must stay within that.
-            double volum = this.tbVolumen.Value;
-            // tbRate is hidden, ranges from -10 to 10 and starts at -1. This matches the -10 to 10
-            // range accepted by SpeechSynthesizer.Rate. Values outside it throw when assigned.
-            double rate = this.tbRate.Value;
-            i = cbVoces.SelectedIndex;
             // The combo index is used directly as a position in voicesInfo. This holds only while
             // the two lists stay aligned and an item is selected. SelectedIndex is -1 when nothing
             // is selected.
-            String s = voicesInfo.ElementAt(i).Name;
             // The voice is chosen by its display name, the same string shown in the combo.
-            this.synthesizer.SelectVoice(s);
+            this.synthesizer.SelectVoice(voicesInfo.ElementAt(cbVoces.SelectedIndex).Name);
             // Voice, volume and rate are applied on every click, before speaking. A change made
             // between readings therefore takes effect on the next press of Leer.
-            this.synthesizer.Volume = (int)volum;
-            this.synthesizer.Rate = (int)rate;
+            // tbVolumen is hidden and keeps its designer value of 87. SpeechSynthesizer.Volume
+            // accepts 0 to 100, so the trackbar range must stay within that.
+            this.synthesizer.Volume = this.tbVolumen.Value;
+            // tbRate is hidden, ranges from -10 to 10 and starts at -1. This matches the -10 to 10
+            // range accepted by SpeechSynthesizer.Rate. Values outside it throw when assigned.
+            this.synthesizer.Rate = this.tbRate.Value;
             // An empty box means no letter has been chosen yet, so a spoken hint is read instead
             // of the text.
             if (this.richTextBox1.TextLength == 0)
