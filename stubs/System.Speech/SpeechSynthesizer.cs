@@ -104,10 +104,18 @@ namespace System.Speech.Synthesis
         }
 
         /// <summary>
-        /// Speaks the text and returns when done. Pause and SpeakAsyncCancelAll don't touch it.
+        /// Speaks the text and returns when done; while paused, it waits for Resume first.
+        /// SpeakAsyncCancelAll doesn't touch it.
         /// </summary>
         public void Speak(string text)
         {
+            lock (this.gate)
+            {
+                while (this.paused)
+                {
+                    Monitor.Wait(this.gate);
+                }
+            }
             using (Process process = Start(this.Arguments(), text))
             {
                 process.WaitForExit();
