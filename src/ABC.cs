@@ -540,6 +540,9 @@ namespace CalmeRia
                 // Speak is synchronous and blocks the UI thread until the hint finishes. While it
                 // plays, pausa and play cannot respond, and the hint is not affected by
                 // SpeakAsyncCancelAll calls from the buttons.
+                // On a paused synthesizer it would wait for play, which the blocked thread can't
+                // take, so the pause is lifted first.
+                this.synthesizer.Resume();
                 this.synthesizer.Speak("Disculpa pero no hay ningún texto que leer,para que se muestre el texto por favor seleccione una letra en el panél superior");
             }
             else

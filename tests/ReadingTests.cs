@@ -32,13 +32,17 @@ namespace CalmeRia.Tests
                     Ui.Get<MetroComboBox>(abc, "cbVoces").SelectedItem = "Spanish_(Spain)";
                     Ui.Click(abc, "Leer");
                     Assert.Equal(new[] { Spanish(Hint) }, Speech.Spoken(folder));
+                    // Paused before any letter, Leer still reads the hint and returns.
+                    Ui.Click(abc, "pausa");
+                    Ui.Click(abc, "Leer");
+                    Assert.Equal(new[] { Spanish(Hint), Spanish(Hint) }, Speech.Spoken(folder));
                     Ui.Click(abc, "buttonB");
                     Ui.Click(abc, "Leer");
                     byte[] rules = Spanish(Ui.Get<RichTextBox>(abc, "richTextBox1").Text);
                     Assert.True(Ui.Until(() =>
                     {
                         byte[][] spoken = Speech.Spoken(folder);
-                        return spoken.Length == 2 && spoken[1].SequenceEqual(rules);
+                        return spoken.Length == 3 && spoken[2].SequenceEqual(rules);
                     }));
                 }
             });
